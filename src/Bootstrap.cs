@@ -32,5 +32,11 @@ namespace SchedulerHost
                 Console.WriteLine(message);
             }
         }
+
+        internal static void Main()
+        {
+            new SchedulerFactory().Invoke(false, null, 0, Environment.ProcessorCount, null);
+            new ConsoleLogger().Invoke($"Scheduler started with {Environment.ProcessorCount} workers.");
+        }
     }
 }
