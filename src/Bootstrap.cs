@@ -35,8 +35,9 @@ namespace SchedulerHost
 
         internal static void Main()
         {
-            new SchedulerFactory().Invoke(false, null, 0, Environment.ProcessorCount, null);
-            new ConsoleLogger().Invoke($"Scheduler started with {Environment.ProcessorCount} workers.");
+            var workers = Environment.ProcessorCount;
+            new SchedulerFactory().Invoke(false, null, 0, workers, null);
+            new ConsoleLogger().Invoke($"Scheduler started with {workers} workers.");
         }
     }
 }
